@@ -1,7 +1,6 @@
 namespace Lantevan.Lss.Contracts.Tests
 {
     using System;
-    using System.Runtime.CompilerServices;
     using System.Text.Json;
 
     using Lantevan.Lss.Contracts.Model;
@@ -77,15 +76,7 @@ namespace Lantevan.Lss.Contracts.Tests
         [Fact]
         public void OutputBlobsStayOutOfTheContract()
         {
-            var blobs = Wire.MembersMarkedWith(typeof(OutputBase64BlobAttribute));
-
-            Assert.Equal(6, blobs.Count);
-            foreach (var blob in blobs)
-            {
-                var report = RuntimeHelpers.GetUninitializedObject(blob.DeclaringType);
-                blob.SetValue(report, new byte[] { 1, 2, 3 });
-                Assert.DoesNotContain("\"" + blob.Name + "\"", Wire.Write(report));
-            }
+            Wire.AssertMarkedMembersStayOut(typeof(OutputBase64BlobAttribute), 6);
         }
     }
 }

@@ -1,7 +1,6 @@
 namespace Lantevan.Lss.Contracts.Tests
 {
     using System.Linq;
-    using System.Runtime.CompilerServices;
 
     using Lantevan.Lss.Contracts.Tasks;
     using Lantevan.Lss.Contracts.Tasks.Base;
@@ -81,15 +80,7 @@ namespace Lantevan.Lss.Contracts.Tests
         [Fact]
         public void InputBlobsStayOutOfTheContract()
         {
-            var blobs = Wire.MembersMarkedWith(typeof(InputBase64BlobAttribute));
-
-            Assert.Equal(11, blobs.Count);
-            foreach (var blob in blobs)
-            {
-                var task = RuntimeHelpers.GetUninitializedObject(blob.DeclaringType);
-                blob.SetValue(task, new byte[] { 1, 2, 3 });
-                Assert.DoesNotContain("\"" + blob.Name + "\"", Wire.Write(task));
-            }
+            Wire.AssertMarkedMembersStayOut(typeof(InputBase64BlobAttribute), 11);
         }
     }
 }

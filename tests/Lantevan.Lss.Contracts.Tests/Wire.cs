@@ -1,16 +1,18 @@
 namespace Lantevan.Lss.Contracts.Tests
 {
     using System;
-    using System.Collections.Generic;
     using System.IO;
     using System.Linq;
     using System.Reflection;
+    using System.Runtime.CompilerServices;
     using System.Runtime.Serialization.Json;
     using System.Security.Cryptography;
     using System.Security.Cryptography.X509Certificates;
     using System.Text;
 
     using Lantevan.Lss.Contracts.Reports.Base;
+
+    using Xunit;
 
     /// <summary>
     /// Чтение и запись контрактов так, как их передает служба.
@@ -59,16 +61,24 @@ namespace Lantevan.Lss.Contracts.Tests
         }
 
         /// <summary>
-        /// Находит свойства контрактов, помеченные атрибутом.
+        /// Проверяет, что свойства контрактов, помеченные атрибутом, не входят в записанный контракт.
         /// </summary>
         /// <param name="attributeType">Тип атрибута.</param>
-        /// <returns>Свойства.</returns>
-        public static List<PropertyInfo> MembersMarkedWith(Type attributeType)
+        /// <param name="expectedCount">Ожидаемое количество помеченных свойств.</param>
+        public static void AssertMarkedMembersStayOut(Type attributeType, int expectedCount)
         {
-            return typeof(ReportBase).Assembly.GetTypes()
+            var members = typeof(ReportBase).Assembly.GetTypes()
                 .SelectMany(x => x.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                 .Where(x => x.IsDefined(attributeType, false))
                 .ToList();
+
+            Assert.Equal(expectedCount, members.Count);
+            foreach (var member in members)
+            {
+                var contract = RuntimeHelpers.GetUninitializedObject(member.DeclaringType);
+                member.SetValue(contract, new byte[] { 1, 2, 3 });
+                Assert.DoesNotContain("\"" + member.Name + "\"", Write(contract));
+            }
         }
     }
 }
