@@ -3,8 +3,6 @@ namespace Lantevan.Lss.Contracts.Tasks.Xml
     using System.Collections.Generic;
     using System.Runtime.Serialization;
 
-    using Lantevan.Lss.Contracts.Tasks.Xml;
-
     /// <summary>
     /// Информация о ссылке.
     /// </summary>
