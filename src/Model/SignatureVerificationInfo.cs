@@ -80,8 +80,7 @@ namespace Lantevan.Lss.Contracts.Model
         {
             // SignInfo is appended to rather than replaced, so it keeps any items the report
             // already held; each top-level sign carries its co-signs inside its own item.
-            var items = this.Signs.Select(x => x.ToReportItem());
-            report.SignInfo.AddRange(items);
+            report.SignInfo.AddRange(this.Signs.Select(x => x.ToReportItem()));
         }
     }
 }
